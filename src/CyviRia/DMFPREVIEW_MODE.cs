@@ -1,0 +1,8 @@
+namespace CyviRia
+{
+    public enum DMFPREVIEW_MODE
+    {
+        WHOLE_TITLE,
+        SEGMENT_ONLY
+    }
+}

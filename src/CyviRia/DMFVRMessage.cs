@@ -1,0 +1,8 @@
+namespace CyviRia
+{
+    public enum DMFVRMessage
+    {
+        VRMSG_Progress,
+        VRMSG_ERROR
+    }
+}

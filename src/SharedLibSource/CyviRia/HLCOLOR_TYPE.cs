@@ -1,0 +1,9 @@
+namespace CyviRia
+{
+    public enum HLCOLOR_TYPE
+    {
+        HLCT_BACKGROUND,
+        HLCT_PATTERN,
+        HLCT_EMPHASIS2
+    }
+}
