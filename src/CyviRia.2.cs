@@ -2,6 +2,12 @@ namespace CyviRia {
     using System;
     
     
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("9A26B823-9A75-44D5-AA92-F2AB08E6F65E")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(MenuPageClass))]
+    public interface MenuPage : IMenuPage, _IMenuPageEvents_Event, IAdvanceMenuPage {
+    }
+    
     /// <summary>
     /// 选单页面类
     ///</summary>
@@ -204,6 +210,12 @@ namespace CyviRia {
         public extern virtual int GetNeighborButton([System.Runtime.InteropServices.InAttribute()] int nIndex, [System.Runtime.InteropServices.InAttribute()] BUTTON_RELATIONSHIP eRelationShip) ;
     }
     
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("E1E0411D-52F2-40C9-8204-B657AC95C2DF")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(MenuSetClass))]
+    public interface MenuSet : IMenuSet, _IMenuSetEvents_Event, IMenuTree, INoteMenuSet {
+    }
+    
     /// <summary>
     /// 选单文件集合类
     ///</summary>
@@ -355,6 +367,14 @@ namespace CyviRia {
         ///</remarks>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public extern virtual void DeleteNoteMenu([System.Runtime.InteropServices.InAttribute()] int nParentIdx) ;
+
+        public extern virtual event _IMenuSetEvents_OnMessageEventHandler OnMessage;
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("46F49B5D-BE72-4FAC-AB13-CBB7F473B1A8")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(MenuSimulationClass))]
+    public interface MenuSimulation : IMenuSimulation, _IMenuSimulationEvents_Event, ISimulation {
     }
     
     /// <summary>
@@ -509,6 +529,14 @@ namespace CyviRia {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         public extern virtual IStruct GetCurrentFrameBitmapStruct([System.Runtime.InteropServices.InAttribute()] int nWidth, [System.Runtime.InteropServices.InAttribute()] int nHeight) ;
+
+        public extern virtual event _IMenuSimulationEvents_OnMessageEventHandler OnMessage;
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("C371BAD3-B5A4-5E5B-A089-305F45167F5D")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(MenuTemplateMgrClass))]
+    public interface MenuTemplateMgr : IMenuTemplateMgr, _IMenuTemplateMgrEvents_Event, IMenuLibrary {
     }
     
     /// <summary>

@@ -4,6 +4,11 @@ namespace CyviRia
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("3E0D1964-D1D4-469A-95F1-06BC00007744"), CoClass(typeof(MenuMgrClass))]
+    public interface MenuMgr : IMenuMgr, _IMenuMgrEvents_Event
+    {
+    }
+
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("3E0D1964-D1D4-469A-95F1-06BC00007744"), ComSourceInterfaces("CyviRia._IMenuMgrEvents\0\0"), ClassInterface(ClassInterfaceType.None)]
     public class MenuMgrClass : IMenuMgr, MenuMgr, _IMenuMgrEvents_Event
     {
@@ -11,11 +16,21 @@ namespace CyviRia
         public virtual extern void Initialize([In] MenuTemplate_Parse_Method eMethod, [In, MarshalAs(UnmanagedType.BStr)] string szTemplteFlder, [In, MarshalAs(UnmanagedType.BStr)] string szMyFavoriteTemplteFlder, [In, MarshalAs(UnmanagedType.BStr)] string szMyFavoriteCategory);
     }
 
+    [ComImport, Guid("743CC241-3291-4C65-BA04-FFF24ED27CE0"), CoClass(typeof(MenuButtonClass))]
+    public interface MenuButton : IMenuButton
+    {
+    }
+
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("743CC241-3291-4C65-BA04-FFF24ED27CE0"), ClassInterface(ClassInterfaceType.None)]
     public class MenuButtonClass : IMenuButton, MenuButton
     {
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Rectangle([In] int nWidth, [In] int nHeight, out int pnTop, out int pnRight, out int pnBottom, out int pnLeft);
+    }
+
+    [ComImport, Guid("5C2CEC5D-D35E-4F6E-8FBF-A1DE0C913146"), CoClass(typeof(MenuLibraryClass))]
+    public interface MenuLibrary : IMenuLibrary, _IMenuLibraryEvents_Event
+    {
     }
 
     [ComImport, Guid("5C2CEC5D-D35E-4F6E-8FBF-A1DE0C913146"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("CyviRia._IMenuLibraryEvents\0\0")]

@@ -2,6 +2,12 @@ namespace CyviRia {
 
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("F7FCCD32-7F1A-4F1C-8C72-3B248F927263")]
+    [System.Runtime.InteropServices.CoClass(typeof(CyviRia.ProjectArrayClass))]
+    public interface ProjectArray : IProjectArray, IProjectEnumerator, System.Collections.IEnumerable {
+    }
+
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("F7FCCD32-7F1A-4F1C-8C72-3B248F927263")]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class ProjectArrayClass : IProjectArray, ProjectArray, IProjectEnumerator, System.Collections.IEnumerable {

@@ -86,6 +86,12 @@ namespace CyviRia {
 
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("35191E0B-6FB7-42FE-97CD-310D93473A80")]
+    [System.Runtime.InteropServices.CoClass(typeof(CyviRia.ProjectClass))]
+    public interface Project : CyviRia.IProject, CyviRia._IProjectEvents_Event, CyviRia.IProjectMethod, CyviRia.ISmartProxy, CyviRia.ITitleSequenceMethod {
+    }
+
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("35191E0B-6FB7-42FE-97CD-310D93473A80")]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfaces(typeof(CyviRia._IProjectEvents))]
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
@@ -201,6 +207,8 @@ namespace CyviRia {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void MoveTitleInTitleListBefore([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] CyviRia.Title pITitle, [System.Runtime.InteropServices.In()] uint nIndex) ;
+
+        public virtual extern event CyviRia._IProjectEvents_OnMessageEventHandler OnMessage;
 
     }
 }

@@ -25,6 +25,12 @@ namespace CyviRia {
 
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("5C25E462-2812-449D-AAC5-62EBAD8ECE73")]
+    [System.Runtime.InteropServices.CoClass(typeof(CyviRia.SaveDataClass))]
+    public interface SaveData : CyviRia.ISaveData, CyviRia.IStruct, CyviRia.IRawDataOperation {
+    }
+
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("5C25E462-2812-449D-AAC5-62EBAD8ECE73")]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class SaveDataClass : CyviRia.ISaveData, CyviRia.SaveData, CyviRia.IStruct, CyviRia.IRawDataOperation {

@@ -5,6 +5,13 @@ using System.Runtime.InteropServices;
 namespace CyviRia
 {
 	[ComImport]
+	[Guid("44EB2ACE-7392-4696-BE2D-2C0D0F4C7880")]
+	[CoClass(typeof(VEDocClass))]
+	public interface VEDoc : IVEDoc
+	{
+	}
+
+	[ComImport]
 	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("44EB2ACE-7392-4696-BE2D-2C0D0F4C7880")]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
@@ -26,6 +33,13 @@ namespace CyviRia
 	}
 
 	[ComImport]
+	[Guid("843ECAEC-F468-4EFD-A0DF-2E3EDFDCD164")]
+	[CoClass(typeof(VETitleClass))]
+	public interface VETitle : IVETitle, ITitleList
+	{
+	}
+
+	[ComImport]
 	[ClassInterface(ClassInterfaceType.None)]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[Guid("843ECAEC-F468-4EFD-A0DF-2E3EDFDCD164")]
@@ -41,6 +55,13 @@ namespace CyviRia
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void SwapTitleIndex([In] int nIdx1, [In] int nIdx2);
+	}
+
+	[ComImport]
+	[Guid("20CB0920-EE01-4CD8-BDC4-F09F77E67EC5")]
+	[CoClass(typeof(VideoDataClass))]
+	public interface VideoData : IVideoData
+	{
 	}
 
 	[ComImport]

@@ -31,5 +31,6 @@ namespace CyviRia
         public virtual extern bool TestMediaProperty([In] DMFMediaProperty eProp);
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool GetMediaInfo(out DMFMediaFormat peFormat, out int pnLayer, out int pnTotalSpaceMB, out int pnFreeSpaceMB);
+        public virtual extern event _IDeviceMgrEvents_OnMessageEventHandler OnMessage;
     }
 }

@@ -5,6 +5,11 @@ using System.Runtime.InteropServices;
 
 namespace CyviRia
 {
+    [ComImport, Guid("FB4E30F7-5F4A-40CB-96D3-686D309CE492"), CoClass(typeof(ChapterArrayClass))]
+    public interface ChapterArray : IChapterArray, IChapterEnumerator, IEnumerable, IList, ICollection
+    {
+    }
+
     // A chapter array
     [ComImport, Guid("FB4E30F7-5F4A-40CB-96D3-686D309CE492"), TypeLibType((short)2), ClassInterface((short)0)]
     public class ChapterArrayClass : IChapterArray, ChapterArray, IChapterEnumerator, IEnumerable, IList, ICollection

@@ -3,6 +3,11 @@ using System.Runtime.InteropServices;
 
 namespace CyviRia
 {
+    [ComImport, Guid("29BB0172-A3F8-49F6-82F6-79B1FE6C1598"), CoClass(typeof(ChapterMgrClass))]
+    public interface ChapterMgr : IChapterMgr, _IChapterMgrEvents_Event
+    {
+    }
+
     [ComImport, Guid("29BB0172-A3F8-49F6-82F6-79B1FE6C1598"), ComSourceInterfaces(typeof(_IChapterMgrEvents)), TypeLibType((short)2), ClassInterface((short)0)]
     public class ChapterMgrClass : IChapterMgr, ChapterMgr, _IChapterMgrEvents_Event
     {

@@ -3,6 +3,11 @@ using System.Runtime.InteropServices;
 
 namespace CyviRia
 {
+    [ComImport, Guid("86AD7E87-D171-461F-BA63-EC0FF1672B74"), CoClass(typeof(ConvertMgrClass))]
+    public interface ConvertMgr : IConvertMgr, _IConvertMgrEvents_Event
+    {
+    }
+
     [ComImport, Guid("86AD7E87-D171-461F-BA63-EC0FF1672B74"), ComSourceInterfaces(typeof(_IConvertMgrEvents)), TypeLibType((short)2), ClassInterface((short)0)]
     public class ConvertMgrClass : IConvertMgr, ConvertMgr, _IConvertMgrEvents_Event
     {

@@ -4,6 +4,11 @@ using System.Runtime.InteropServices;
 
 namespace CyviRia
 {
+    [ComImport, Guid("34709434-59FB-4354-80BA-26825E81A523"), CoClass(typeof(CustomizeMenuClass))]
+    public interface CustomizeMenu : ICustomizeMenu, _ICustomizeMenuEvents_Event, IMenuLibrary, IMenuPage
+    {
+    }
+
     // A object to apply customize menu
     [ComImport, Guid("34709434-59FB-4354-80BA-26825E81A523"), ComSourceInterfaces(typeof(_ICustomizeMenuEvents)), TypeLibType((short)2), ClassInterface((short)0)]
     public class CustomizeMenuClass : ICustomizeMenu, CustomizeMenu, _ICustomizeMenuEvents_Event, IMenuLibrary, IMenuPage

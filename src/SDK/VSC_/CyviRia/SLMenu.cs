@@ -4,6 +4,11 @@ namespace CyviRia
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("2DCED794-69AB-4c6e-AD16-8350B797AE76"), CoClass(typeof(mfMenuClass))]
+    public interface mfMenu : IMenu, _IMenuEvents_Event, IMenuEditing, IMenuEditing2, IMenuObjEditing, INoteMenu
+    {
+    }
+
     [ComImport, TypeLibType((short) 2), Guid("2DCED794-69AB-4c6e-AD16-8350B797AE76"), ClassInterface((short) 0), ComSourceInterfaces("CyviRia._IMenuEvents\0\0")]
     public class mfMenuClass : IMenu, mfMenu, _IMenuEvents_Event, IMenuEditing, IMenuEditing2, IMenuObjEditing, INoteMenu
     {
@@ -89,5 +94,6 @@ namespace CyviRia
         public virtual extern void DeleteMenuPage([In] int nPosition);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void DeleteMenuPageAndGoto([In] int nPosition, [In] int nGoto);
+        public virtual extern event _IMenuEvents_OnMessageEventHandler OnMessage;
     }
 }

@@ -3,6 +3,11 @@ namespace CyviRia
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("9543C3E0-885C-4AF8-B367-C0427E2832D5"), CoClass(typeof(SegmentMgrClass))]
+    public interface SegmentMgr : ISegmentMgr, _ISegmentMgrEvents_Event
+    {
+    }
+
     [ComImport, ComSourceInterfaces("CyviRia._ISegmentMgrEvents\0\0"), Guid("9543C3E0-885C-4AF8-B367-C0427E2832D5"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class SegmentMgrClass : ISegmentMgr, SegmentMgr, _ISegmentMgrEvents_Event
     {

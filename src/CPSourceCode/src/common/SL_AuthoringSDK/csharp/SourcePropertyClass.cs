@@ -3,6 +3,11 @@ namespace CyviRia
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("96869A38-A30D-459B-B71D-8490C0AC3FE1"), CoClass(typeof(SourcePropertyClass))]
+    public interface SourceProperty : ISourceProperty
+    {
+    }
+
     [ComImport, Guid("96869A38-A30D-459B-B71D-8490C0AC3FE1"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class SourcePropertyClass : ISourceProperty, SourceProperty
     {

@@ -3,6 +3,11 @@ namespace CyviRia
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("D1E66F9A-AF0C-47B9-A37B-A3E1C8768936"), CoClass(typeof(SubtitleClass))]
+    public interface Subtitle : ISubtitle, _ISubtitleEvents_Event
+    {
+    }
+
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("CyviRia._ISubtitleEvents\0\0"), Guid("D1E66F9A-AF0C-47B9-A37B-A3E1C8768936"), ClassInterface(ClassInterfaceType.None)]
     public class SubtitleClass : ISubtitle, Subtitle, _ISubtitleEvents_Event
     {

@@ -3,6 +3,11 @@ namespace CyviRia
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("8EE907C4-A00B-42B6-AF18-145D6788ECB9"), CoClass(typeof(SubtitleMgrClass))]
+    public interface SubtitleMgr : ISubtitleMgr, _ISubtitleMgrEvents_Event
+    {
+    }
+
     [ComImport, Guid("8EE907C4-A00B-42B6-AF18-145D6788ECB9"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("CyviRia._ISubtitleMgrEvents\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class SubtitleMgrClass : ISubtitleMgr, SubtitleMgr, _ISubtitleMgrEvents_Event
     {

@@ -3,6 +3,11 @@ namespace CyviRia
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("67A88009-451E-4D38-8EE6-2D83147F6408"), CoClass(typeof(TitleClass))]
+    public interface Title : ITitle, _ITitleEvents_Event
+    {
+    }
+
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("CyviRia._ITitleEvents\0\0"), Guid("67A88009-451E-4D38-8EE6-2D83147F6408"), ClassInterface(ClassInterfaceType.None)]
     public class TitleClass : ITitle, Title, _ITitleEvents_Event
     {
@@ -50,5 +55,7 @@ namespace CyviRia
         [MethodImpl(MethodImplOptions.InternalCall), DispId(28)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IStruct GetImgBitmapStruct([In] int nFrame, [In] int nWidth, [In] int nHeight);
+
+        public virtual extern event _ITitleEvents_OnMessageEventHandler OnMessage;
     }
 }

@@ -5,6 +5,11 @@ namespace CyviRia
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("5C2CBB4A-E3A5-457F-8013-B17D554CA3AE"), CoClass(typeof(TitleListClass))]
+    public interface TitleList : ITitleList, IEnumerable, IList, ICollection
+    {
+    }
+
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("5C2CBB4A-E3A5-457F-8013-B17D554CA3AE")]
     public class TitleListClass : ITitleList, TitleList, IEnumerable, IList, ICollection
     {

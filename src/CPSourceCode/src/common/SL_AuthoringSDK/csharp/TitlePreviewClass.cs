@@ -3,6 +3,11 @@ namespace CyviRia
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("EC2012C8-06A9-489B-84E6-28254688492A"), CoClass(typeof(TitlePreviewClass))]
+    public interface TitlePreview : ITitlePreview, _ITitlePreviewEvents_Event, ISimulation
+    {
+    }
+
     [ComImport, ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("CyviRia._ITitlePreviewEvents\0\0"), Guid("EC2012C8-06A9-489B-84E6-28254688492A"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class TitlePreviewClass : ITitlePreview, TitlePreview, _ITitlePreviewEvents_Event, ISimulation
     {
@@ -35,5 +40,7 @@ namespace CyviRia
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IStruct GetCurrentFrameBitmapStruct([In] int nWidth, [In] int nHeight);
+
+        public virtual extern event _ITitlePreviewEvents_OnMessageEventHandler OnMessage;
     }
 }

@@ -3,6 +3,11 @@ namespace CyviRia
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("8B6FD655-ECF0-49DB-BED7-C4D488A8DD88"), CoClass(typeof(TreeNodeClass))]
+    public interface TreeNode : ITreeNode
+    {
+    }
+
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("8B6FD655-ECF0-49DB-BED7-C4D488A8DD88"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class TreeNodeClass : ITreeNode, TreeNode
     {

@@ -3,6 +3,13 @@ namespace CyviRia
     using System;
     using System.Runtime.InteropServices;
 
+    [ComImport]
+    [Guid("660FB63B-2857-4402-8B91-72B37657CB03")]
+    [CoClass(typeof(AuthoringSDKClass))]
+    public interface AuthoringSDK : IAuthoringSdk, _IAuthoringSdkEvents_Event
+    {
+    }
+
     /// <summary>
     /// Class AuthoringSDKClass.
     /// </summary>

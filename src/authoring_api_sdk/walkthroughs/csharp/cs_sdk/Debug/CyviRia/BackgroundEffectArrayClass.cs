@@ -4,6 +4,13 @@ namespace CyviRia
     using System.Collections;
     using System.Runtime.InteropServices;
 
+    [ComImport]
+    [Guid("C2CBA98C-A9B1-4EB0-8EF1-97FBD58D45CF")]
+    [CoClass(typeof(BackgroundEffectArrayClass))]
+    public interface BackgroundEffectArray : IBackgroundEffectArray, IEnumerable, IList, ICollection
+    {
+    }
+
     /// <summary>
     /// Class BackgroundEffectArrayClass.
     /// </summary>

@@ -4,6 +4,13 @@ namespace CyviRia
     using System.Collections;
     using System.Runtime.InteropServices;
 
+    [ComImport]
+    [Guid("8489C8B5-0048-4089-8E3E-5A1BA5920647")]
+    [CoClass(typeof(BstrArrayClass))]
+    public interface BstrArray : IBstrArray, IEnumerable, IList, ICollection
+    {
+    }
+
     /// <summary>
     /// Class BstrArrayClass.
     /// </summary>

@@ -3,6 +3,13 @@ namespace CyviRia
     using System;
     using System.Runtime.InteropServices;
 
+    [ComImport]
+    [Guid("DE23EBC4-B671-4932-A5CA-03A36A2D07F8")]
+    [CoClass(typeof(BurnMgrClass))]
+    public interface BurnMgr : IBurnMgr, _IBurnMgrEvents_Event, IBurnInfo, IBurnCheck
+    {
+    }
+
     /// <summary>
     /// The burn management class.
     /// </summary>
@@ -102,5 +109,7 @@ namespace CyviRia
         /// <param name="pnPerTitleExtraCostAsDuration">The per-title additional cost as duration.</param>
         /// <param name="pbRerender">Indicates that whether a rerender is required.</param>
         public virtual extern long EstimateOutputContentByDuration([In, MarshalAs(UnmanagedType.Interface)] IStruct pOCESourceInfo, [In] int nChapInterval, [In] long nClipDuration, out int pnPerTitleExtraCostAsDuration, out bool pbRerender);
+
+        public virtual extern event _IBurnMgrEvents_OnMessageEventHandler OnMessage;
     }
 }

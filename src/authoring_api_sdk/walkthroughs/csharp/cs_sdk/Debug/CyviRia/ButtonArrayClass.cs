@@ -5,6 +5,13 @@ namespace CyviRia
     using System.Runtime.InteropServices;
     
 
+    [ComImport]
+    [Guid("2D5C0CF6-8A35-4C83-BC00-606DE613D8FE")]
+    [CoClass(typeof(ButtonArrayClass))]
+    public interface ButtonArray : IButtonArray, IButtonEnumerator, IEnumerable, IList, ICollection
+    {
+    }
+
     [Guid("2D5C0CF6-8A35-4C83-BC00-606DE613D8FE")]
     [TypeLibType(2)]
     [ClassInterface(ClassInterfaceType.None)]
