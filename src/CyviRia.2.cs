@@ -409,7 +409,7 @@ namespace CyviRia {
         ///  );
         ///</remarks>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public extern virtual void Initialize([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object pISimObj, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("CyviRia.INT_PTR")] int hWnd) ;
+        public extern virtual void Initialize([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object pISimObj, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("CyviRia.INT_PTR")] System.IntPtr hWnd) ;
                 
         /// <summary>
         /// 反初始化
@@ -498,7 +498,7 @@ namespace CyviRia {
         ///</returns>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.ComAliasNameAttribute("CyviRia.INT_PTR")]
-        public extern virtual int GetCurrentFrameBitmap([System.Runtime.InteropServices.InAttribute()] int nWidth, [System.Runtime.InteropServices.InAttribute()] int nHeight) ;
+        public extern virtual System.IntPtr GetCurrentFrameBitmap([System.Runtime.InteropServices.InAttribute()] int nWidth, [System.Runtime.InteropServices.InAttribute()] int nHeight) ;
                 
         /// <summary>
         /// 通过按键操作菜单
@@ -695,7 +695,7 @@ namespace CyviRia {
         ///</returns>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.ComAliasNameAttribute("CyviRia.INT_PTR")]
-        public extern virtual int GetTemplateBitmap([System.Runtime.InteropServices.InAttribute()] int nCategoryIndex, [System.Runtime.InteropServices.InAttribute()] int nTemplateIndex) ;
+        public extern virtual System.IntPtr GetTemplateBitmap([System.Runtime.InteropServices.InAttribute()] int nCategoryIndex, [System.Runtime.InteropServices.InAttribute()] int nTemplateIndex) ;
                 
         /// <summary>
         /// 刷新menu文件夹

@@ -13,7 +13,7 @@ namespace CyviRia
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         void Initialize(
             [In][MarshalAs(UnmanagedType.IDispatch)] object pISimObj, 
-            [In][ComAliasName("CyviRia.INT_PTR")] int hWnd);
+            [In][ComAliasName("CyviRia.INT_PTR")] IntPtr hWnd);
         [DispId(2)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         void UnInitialize();
@@ -35,7 +35,7 @@ namespace CyviRia
         [DispId(9)]
         [return: ComAliasName("CyviRia.INT_PTR")]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        int GetCurrentFrameBitmap([In] int nWidth, [In] int nHeight);
+        IntPtr GetCurrentFrameBitmap([In] int nWidth, [In] int nHeight);
         [DispId(10)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         void Simulate([In] DMFSimulationKey eKey, [In][MarshalAs(UnmanagedType.Struct)] object param);

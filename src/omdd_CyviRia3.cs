@@ -54,7 +54,7 @@ namespace CyviRia
         public virtual extern string GetTemplateName([In] int nCategoryIndex, [In] int nTemplateIndex, [In] MENUTEMPLATE_NAME eName);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(11)]
         [return: ComAliasName("CyviRia.INT_PTR")]
-        public virtual extern int GetTemplateBitmap([In] int nCategoryIndex, [In] int nTemplateIndex);
+        public virtual extern IntPtr GetTemplateBitmap([In] int nCategoryIndex, [In] int nTemplateIndex);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(12)]
         public virtual extern void RefreshMenuFolder([In, MarshalAs(UnmanagedType.BStr)] string szFolder, [In, MarshalAs(UnmanagedType.BStr)] string szMyFavoriteTemplteFlder);
         [DispId(14), MethodImpl(MethodImplOptions.InternalCall)]

@@ -56,6 +56,23 @@ namespace CyviRia.Tests
             Assert.Empty(faults);
         }
 
+        // The simulation's window and frame bitmap and the template library's thumbnail are pointer-sized
+        // handles: an int would cut them to 32 bits in a 64-bit process.
+        [Fact]
+        public void SimulationAndTemplateHandlesArePointerSized()
+        {
+            var faults = new List<string>();
+            foreach (MethodInfo method in typeof(ISimulation).GetMethods().Concat(typeof(IMenuLibrary).GetMethods()))
+            {
+                foreach (ParameterInfo value in method.GetParameters().Append(method.ReturnParameter))
+                {
+                    if (value.GetCustomAttribute<ComAliasNameAttribute>()?.Value == "CyviRia.INT_PTR" && value.ParameterType != typeof(IntPtr))
+                        faults.Add($"{method.DeclaringType.Name}.{method.Name} {value.Name ?? "returns"} {value.ParameterType.Name}");
+                }
+            }
+            Assert.Empty(faults);
+        }
+
         private static Guid GuidOf(Type type) => new Guid(type.GetCustomAttribute<GuidAttribute>()?.Value ?? Guid.Empty.ToString());
     }
 }

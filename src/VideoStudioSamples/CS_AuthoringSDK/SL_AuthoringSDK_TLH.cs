@@ -211,7 +211,7 @@ namespace CyviRia {
         
         [DispId(11)]
         [return: ComAliasName("CyviRia.INT_PTR")]
-        int GetTemplateBitmap([In] int nCategoryIndex, [In] int nTemplateIndex);
+        IntPtr GetTemplateBitmap([In] int nCategoryIndex, [In] int nTemplateIndex);
         
         [DispId(12)]
         void RefreshMenuFolder([In] [MarshalAs(UnmanagedType.BStr)] string szFolder, [In] [MarshalAs(UnmanagedType.BStr)] string szMyFavoriteTemplteFlder);

@@ -83,7 +83,7 @@ namespace CyviRia
         public virtual extern string GetTemplateName([In] int nCategoryIndex, [In] int nTemplateIndex, [In] MENUTEMPLATE_NAME eName);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [return: ComAliasName("CyviRia.INT_PTR")]
-        public virtual extern int GetTemplateBitmap([In] int nCategoryIndex, [In] int nTemplateIndex);
+        public virtual extern IntPtr GetTemplateBitmap([In] int nCategoryIndex, [In] int nTemplateIndex);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void RefreshMenuFolder([In, MarshalAs(UnmanagedType.BStr)] string szFolder, [In, MarshalAs(UnmanagedType.BStr)] string szMyFavoriteTemplteFlder);

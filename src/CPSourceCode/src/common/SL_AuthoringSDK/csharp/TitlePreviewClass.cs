@@ -12,7 +12,7 @@ namespace CyviRia
     public class TitlePreviewClass : ITitlePreview, TitlePreview, _ITitlePreviewEvents_Event, ISimulation
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void Initialize([In, MarshalAs(UnmanagedType.IDispatch)] object pISimObj, [In, ComAliasName("CyviRia.INT_PTR")] int hWnd);
+        public virtual extern void Initialize([In, MarshalAs(UnmanagedType.IDispatch)] object pISimObj, [In, ComAliasName("CyviRia.INT_PTR")] System.IntPtr hWnd);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void UnInitialize();
@@ -32,7 +32,7 @@ namespace CyviRia
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: ComAliasName("CyviRia.INT_PTR")]
-        public virtual extern int GetCurrentFrameBitmap([In] int nWidth, [In] int nHeight);
+        public virtual extern System.IntPtr GetCurrentFrameBitmap([In] int nWidth, [In] int nHeight);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Simulate([In] DMFSimulationKey eKey, [In, MarshalAs(UnmanagedType.Struct)] object param);
