@@ -15,7 +15,7 @@ namespace CyviRia
     /// Class BackgroundEffectArrayClass.
     /// </summary>
     [Guid("C2CBA98C-A9B1-4EB0-8EF1-97FBD58D45CF")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     public class BackgroundEffectArrayClass : IBackgroundEffectArray, BackgroundEffectArray, IEnumerable, IList, ICollection

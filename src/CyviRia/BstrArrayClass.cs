@@ -15,7 +15,7 @@ namespace CyviRia
     /// Class BstrArrayClass.
     /// </summary>
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("8489C8B5-0048-4089-8E3E-5A1BA5920647")]
     [ComImport]
     public class BstrArrayClass : IBstrArray, BstrArray, IEnumerable, IList, ICollection

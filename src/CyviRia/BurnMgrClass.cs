@@ -15,7 +15,7 @@ namespace CyviRia
     /// </summary>
     [Guid("DE23EBC4-B671-4932-A5CA-03A36A2D07F8")]
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComSourceInterfaces("CyviRia._IBurnMgrEvents\0\0")]
     [ComImport]
     public class BurnMgrClass : IBurnMgr, BurnMgr, _IBurnMgrEvents_Event, IBurnInfo, IBurnCheck

@@ -13,7 +13,7 @@ namespace CyviRia
     }
 
     [Guid("2D5C0CF6-8A35-4C83-BC00-606DE613D8FE")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     public class ButtonArrayClass : IButtonArray, ButtonArray, IButtonEnumerator, IEnumerable, IList, ICollection

@@ -11,7 +11,7 @@ namespace CyviRia
     }
 
     // A chapter array
-    [ComImport, Guid("FB4E30F7-5F4A-40CB-96D3-686D309CE492"), TypeLibType((short)2), ClassInterface((short)0)]
+    [ComImport, Guid("FB4E30F7-5F4A-40CB-96D3-686D309CE492"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class ChapterArrayClass : IChapterArray, ChapterArray, IChapterEnumerator, IEnumerable, IList, ICollection
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]

@@ -8,7 +8,7 @@ namespace CyviRia
     {
     }
 
-    [ComImport, Guid("29BB0172-A3F8-49F6-82F6-79B1FE6C1598"), ComSourceInterfaces(typeof(_IChapterMgrEvents)), TypeLibType((short)2), ClassInterface((short)0)]
+    [ComImport, Guid("29BB0172-A3F8-49F6-82F6-79B1FE6C1598"), ComSourceInterfaces(typeof(_IChapterMgrEvents)), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class ChapterMgrClass : IChapterMgr, ChapterMgr, _IChapterMgrEvents_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1)]

@@ -8,7 +8,7 @@ namespace CyviRia
     {
     }
 
-    [ComImport, Guid("86AD7E87-D171-461F-BA63-EC0FF1672B74"), ComSourceInterfaces(typeof(_IConvertMgrEvents)), TypeLibType((short)2), ClassInterface((short)0)]
+    [ComImport, Guid("86AD7E87-D171-461F-BA63-EC0FF1672B74"), ComSourceInterfaces(typeof(_IConvertMgrEvents)), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class ConvertMgrClass : IConvertMgr, ConvertMgr, _IConvertMgrEvents_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1)]

@@ -10,7 +10,7 @@ namespace CyviRia
     }
 
     // A object to apply customize menu
-    [ComImport, Guid("34709434-59FB-4354-80BA-26825E81A523"), ComSourceInterfaces(typeof(_ICustomizeMenuEvents)), TypeLibType((short)2), ClassInterface((short)0)]
+    [ComImport, Guid("34709434-59FB-4354-80BA-26825E81A523"), ComSourceInterfaces(typeof(_ICustomizeMenuEvents)), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class CustomizeMenuClass : ICustomizeMenu, CustomizeMenu, _ICustomizeMenuEvents_Event, IMenuLibrary, IMenuPage
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1)]

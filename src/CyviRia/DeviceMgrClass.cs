@@ -8,7 +8,7 @@ namespace CyviRia
     {
     }
 
-    [ComImport, ClassInterface((short) 0), ComSourceInterfaces("CyviRia._IDeviceMgrEvents\0\0"), Guid("2EB106CE-4306-4C06-8592-8FA0220E5DB9"), TypeLibType((short) 2)]
+    [ComImport, ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("CyviRia._IDeviceMgrEvents\0\0"), Guid("2EB106CE-4306-4C06-8592-8FA0220E5DB9"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class DeviceMgrClass : IDeviceMgr, DeviceMgr, _IDeviceMgrEvents_Event, IDeviceMgr2
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(3)]

@@ -8,7 +8,7 @@ namespace CyviRia
     {
     }
 
-    [ComImport, TypeLibType((short) 2), ComSourceInterfaces("CyviRia._IDiscEnumeratorEvents\0\0"), ClassInterface((short) 0), Guid("2532F8CA-F160-49A5-AB65-40D32062483C")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("CyviRia._IDiscEnumeratorEvents\0\0"), ClassInterface(ClassInterfaceType.None), Guid("2532F8CA-F160-49A5-AB65-40D32062483C")]
     public class DiscEnumeratorClass : IDiscEnumerator, DiscEnumerator, _IDiscEnumeratorEvents_Event, IDeviceMgr
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]

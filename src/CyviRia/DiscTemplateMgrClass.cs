@@ -8,7 +8,7 @@ namespace CyviRia
     {
     }
 
-    [ComImport, Guid("C371BAD3-B5A4-4E5B-A089-305F45167F5D"), TypeLibType((short) 2), ComSourceInterfaces("CyviRia._IDiscTemplateMgrEvents\0\0"), ClassInterface((short) 0)]
+    [ComImport, Guid("C371BAD3-B5A4-4E5B-A089-305F45167F5D"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("CyviRia._IDiscTemplateMgrEvents\0\0"), ClassInterface(ClassInterfaceType.None)]
     public class DiscTemplateMgrClass : IDiscTemplateMgr, DiscTemplateMgr, _IDiscTemplateMgrEvents_Event, ISaveDataManager
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]

@@ -8,7 +8,7 @@ namespace CyviRia
     {
     }
 
-    [ComImport, Guid("B21366F0-8E7E-4E74-A56F-76AB40ABCA18"), TypeLibType((short) 2), ClassInterface((short) 0)]
+    [ComImport, Guid("B21366F0-8E7E-4E74-A56F-76AB40ABCA18"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class DispatchWrapClass : IDispatchWrap, DispatchWrap
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -3,7 +3,7 @@ namespace CyviRia
     using System;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("F955938A-BD73-477C-997C-BE7C431B14D1"), TypeLibType((short) 0x10c0), ComConversionLoss]
+    [ComImport, Guid("F955938A-BD73-477C-997C-BE7C431B14D1"), TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComConversionLoss]
     public interface IAdvanceMenuPage
     {
         [DispId(2)]

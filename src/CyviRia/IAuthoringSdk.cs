@@ -2,7 +2,7 @@ namespace CyviRia
 {
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("8D831C4D-B615-4A3D-987D-0CC1DE5048E3"), TypeLibType((short) 0x10c0)]
+    [ComImport, Guid("8D831C4D-B615-4A3D-987D-0CC1DE5048E3"), TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAuthoringSdk
     {
         [DispId(1)]

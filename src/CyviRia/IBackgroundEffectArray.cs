@@ -2,7 +2,7 @@ namespace CyviRia
 {
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("5D85B9FF-14A4-47D5-BFDC-6A6330542D35"), TypeLibType((short) 0x10c0)]
+    [ComImport, Guid("5D85B9FF-14A4-47D5-BFDC-6A6330542D35"), TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IBackgroundEffectArray
     {
         [DispId(1)]

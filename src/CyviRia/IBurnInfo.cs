@@ -2,7 +2,7 @@ namespace CyviRia
 {
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("97B77788-9E4B-4EF9-8FDE-F9CD5EEDA167"), TypeLibType((short) 0x10c0)]
+    [ComImport, Guid("97B77788-9E4B-4EF9-8FDE-F9CD5EEDA167"), TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IBurnInfo
     {
         [DispId(8)]

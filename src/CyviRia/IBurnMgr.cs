@@ -4,7 +4,7 @@ namespace CyviRia
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x10c0), Guid("F8262E8A-7454-4DB5-9C63-53484E38350B")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("F8262E8A-7454-4DB5-9C63-53484E38350B")]
     public interface IBurnMgr
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]

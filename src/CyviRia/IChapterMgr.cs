@@ -4,7 +4,7 @@ namespace CyviRia
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType((short) 0x10c0), Guid("0F8D0042-0939-428E-A1D9-E1595FC76142"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("0F8D0042-0939-428E-A1D9-E1595FC76142"), ComImport]
     public interface IChapterMgr
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]

@@ -4,7 +4,7 @@ namespace CyviRia
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x10c0), Guid("771450FF-8F60-42A6-8692-463F829F9EA8")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("771450FF-8F60-42A6-8692-463F829F9EA8")]
     public interface IConvertMgr
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]

@@ -4,7 +4,7 @@ namespace CyviRia
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType((short) 0x10c0), ComImport, Guid("F8E89D58-5B34-46C5-9F5E-B4EB6539F729")]
+    [TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport, Guid("F8E89D58-5B34-46C5-9F5E-B4EB6539F729")]
     public interface ICustomizeMenu
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]

@@ -4,7 +4,7 @@ namespace CyviRia
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType((short) 0x10c0), Guid("A8177479-0B9D-4425-9850-02A4CF9F7537"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("A8177479-0B9D-4425-9850-02A4CF9F7537"), ComImport]
     public interface IDeviceMgr2
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]

@@ -4,7 +4,7 @@ namespace CyviRia
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType((short) 0x10c0), Guid("9A066BDD-CCB3-4815-815F-1F51509802E0"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("9A066BDD-CCB3-4815-815F-1F51509802E0"), ComImport]
     public interface IDiscEnumerator
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]

@@ -4,7 +4,7 @@ namespace CyviRia
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("5DFB5EF5-6EEC-4C66-AD2F-BCEABE9EBA78"), ComImport, TypeLibType((short) 0x10c0)]
+    [Guid("5DFB5EF5-6EEC-4C66-AD2F-BCEABE9EBA78"), ComImport, TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IDiscTemplateMgr
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]

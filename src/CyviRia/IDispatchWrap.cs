@@ -4,7 +4,7 @@ namespace CyviRia
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x80), Guid("D3DA2125-A305-41D5-A20C-563C6A053A2E"), InterfaceType((short) 1)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FNonExtensible), Guid("D3DA2125-A305-41D5-A20C-563C6A053A2E"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IDispatchWrap
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

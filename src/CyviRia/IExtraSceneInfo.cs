@@ -4,7 +4,7 @@ namespace CyviRia
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType((short) 0x10c0), Guid("4DE67356-7C9F-448E-BB00-9BB5AB986D03"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("4DE67356-7C9F-448E-BB00-9BB5AB986D03"), ComImport]
     public interface IExtraSceneInfo
     {
         [DispId(1)]

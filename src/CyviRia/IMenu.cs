@@ -4,7 +4,7 @@ namespace CyviRia
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("80595DEC-0BB4-467A-8FA6-4440BCBFA067"), TypeLibType((short) 0x10c0), ComImport]
+    [Guid("80595DEC-0BB4-467A-8FA6-4440BCBFA067"), TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IMenu
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(2)]

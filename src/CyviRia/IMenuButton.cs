@@ -4,7 +4,7 @@ namespace CyviRia
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("E8264E84-75B9-4F23-82E1-D34913986D2C"), TypeLibType((short) 0x10c0)]
+    [ComImport, Guid("E8264E84-75B9-4F23-82E1-D34913986D2C"), TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IMenuButton
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(2)]

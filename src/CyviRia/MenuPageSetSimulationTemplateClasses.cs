@@ -13,7 +13,7 @@ namespace CyviRia {
     ///</summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("9A26B823-9A75-44D5-AA92-F2AB08E6F65E")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("CyviRia._IMenuPageEvents\0\0")]
     public class MenuPageClass : IMenuPage, MenuPage, _IMenuPageEvents_Event, IAdvanceMenuPage {
@@ -223,7 +223,7 @@ namespace CyviRia {
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("CyviRia._IMenuSetEvents\0\0")]
     [System.Runtime.InteropServices.GuidAttribute("E1E0411D-52F2-40C9-8204-B657AC95C2DF")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class MenuSetClass : IMenuSet, MenuSet, _IMenuSetEvents_Event, IMenuTree, INoteMenuSet {
         
         /// <summary>
@@ -382,7 +382,7 @@ namespace CyviRia {
     ///</summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("46F49B5D-BE72-4FAC-AB13-CBB7F473B1A8")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("CyviRia._IMenuSimulationEvents\0\0")]
     public class MenuSimulationClass : IMenuSimulation, MenuSimulation, _IMenuSimulationEvents_Event, ISimulation {
@@ -545,7 +545,7 @@ namespace CyviRia {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("C371BAD3-B5A4-5E5B-A089-305F45167F5D")]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("CyviRia._IMenuTemplateMgrEvents\0\0")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class MenuTemplateMgrClass : IMenuTemplateMgr, MenuTemplateMgr, _IMenuTemplateMgrEvents_Event, IMenuLibrary {
         

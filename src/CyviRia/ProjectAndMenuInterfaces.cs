@@ -4,7 +4,7 @@ namespace CyviRia {
     
     [ComImport]
     [Guid("3F371B29-4D48-45C1-B634-44F0DB3513D6")]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface INoteMenu {
         [DispId(3)]
         void CreateNoteMenu([In] [MarshalAs(UnmanagedType.BStr)] string szTemplateFile);
@@ -24,7 +24,7 @@ namespace CyviRia {
     
     [ComImport]
     [Guid("F4C0AE0B-06B2-4FC0-AF45-0446DE95239F")]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface INoteMenuSet {
         [DispId(1)]
         int CreateNoteMenu([In] int nParentIdx, [In] [MarshalAs(UnmanagedType.BStr)] string szTemplateFile);
@@ -35,7 +35,7 @@ namespace CyviRia {
     
     [ComImport]
     [Guid("861C59FD-FC99-43B9-AE45-5712F0F5B84A")]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IProject {
         [DispId(10)]
         [return: MarshalAs(UnmanagedType.Struct)]
@@ -70,7 +70,7 @@ namespace CyviRia {
     
     [ComImport]
     [Guid("A3DE8998-09A9-4A9E-96B2-AE0826041A9D")]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IMenuTree {
         [DispId(1)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -79,7 +79,7 @@ namespace CyviRia {
     
     [ComImport]
     [Guid("1D0305D0-907C-4DA3-B18D-6C60C0024E10")]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IMpegFileInfo {
         [DispId(1)]
         int Channel {
@@ -105,7 +105,7 @@ namespace CyviRia {
     
     [ComImport]
     [Guid("88842CBB-5E9A-4EB3-9620-904F8BF6572A")]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IMenuEditing {
         [DispId(1)]
         void First();
@@ -165,7 +165,7 @@ namespace CyviRia {
     
     [ComImport]
     [Guid("22804FE3-575D-4BDD-B40A-B1F47C7DD923")]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IMenuEditing2 {
         [DispId(3)]
         [return: MarshalAs(UnmanagedType.BStr)]
@@ -184,7 +184,7 @@ namespace CyviRia {
     
     [ComImport]
     [Guid("C91C12DA-97CB-4ABE-A01D-55B510696357")]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IMenuLibrary {
         [DispId(3)]
         void FindTemplate([In] [MarshalAs(UnmanagedType.BStr)] string szName, out int pnCategoryIndex, out int pnTemplateIndex);
@@ -226,7 +226,7 @@ namespace CyviRia {
     
     [ComImport]
     [Guid("BBF3206D-C980-451F-93BD-37384F4411F1")]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IMenuSet {
         [DispId(3)]
         void ApplyAllMenuCaption([In] [MarshalAs(UnmanagedType.BStr)] string szCaption, [In] bool bModified);
@@ -253,7 +253,7 @@ namespace CyviRia {
     
     [ComImport]
     [Guid("C41D3EDE-6AE6-4185-88B1-E8F59C253A7D")]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IMenuPage {
         [DispId(2)]
         void GetCaptionText([MarshalAs(UnmanagedType.BStr)] out string pszCaption, out bool pbModified);
@@ -284,7 +284,7 @@ namespace CyviRia {
     
     [ComImport]
     [Guid("E0125D6F-7C85-4F43-9C72-5C39EF78A607")]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IMenuObjEditing {
         [DispId(1)]
         void AddDecorationObject([In] PHD_DECOR_OPTION eOption, [In] [MarshalAs(UnmanagedType.Struct)] object vrFrom, [In] int xCoor, [In] int yCoor);
@@ -292,7 +292,7 @@ namespace CyviRia {
     
     [ComImport]
     [Guid("FA1575C9-3412-423C-910A-C05B4502FA4D")]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IMenuMgr {
         [DispId(1)]
         void Initialize([In] MenuTemplate_Parse_Method eMethod, [In] [MarshalAs(UnmanagedType.BStr)] string szTemplteFlder, [In] [MarshalAs(UnmanagedType.BStr)] string szMyFavoriteTemplteFlder, [In] [MarshalAs(UnmanagedType.BStr)] string szMyFavoriteCategory);
@@ -300,7 +300,7 @@ namespace CyviRia {
     
     [ComImport]
     [Guid("45C2F7A3-C364-4538-82AB-81F7B2E788A8")]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IMenuSimulation {
         [DispId(3)]
         void AbortRenderMenu();
@@ -308,7 +308,7 @@ namespace CyviRia {
     
     [ComImport]
     [Guid("5DFB5EF5-6EEC-5C66-AD2F-BCEABE9EBA78")]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IMenuTemplateMgr {
         [DispId(1)]
         void Initialize([In] MenuTemplate_Parse_Method eMethod, [In] [MarshalAs(UnmanagedType.BStr)] string szTemplteFlder, [In] [MarshalAs(UnmanagedType.BStr)] string szMyFavoriteTemplteFlder, [In] [MarshalAs(UnmanagedType.BStr)] string szMyFavoriteCategory);

@@ -9,7 +9,7 @@ namespace CyviRia
     {
     }
 
-    [ComImport, TypeLibType((short) 2), Guid("2DCED794-69AB-4c6e-AD16-8350B797AE76"), ClassInterface((short) 0), ComSourceInterfaces("CyviRia._IMenuEvents\0\0")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("2DCED794-69AB-4c6e-AD16-8350B797AE76"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("CyviRia._IMenuEvents\0\0")]
     public class mfMenuClass : IMenu, mfMenu, _IMenuEvents_Event, IMenuEditing, IMenuEditing2, IMenuObjEditing, INoteMenu
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(2)]
