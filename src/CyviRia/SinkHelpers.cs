@@ -38,11 +38,11 @@ namespace CyviRia
         
         public int m_dwCookie;
         
-        public void OnException(CyviRia.PHDSDKFuncID a, int b)
+        public void OnException(CyviRia.PHDSDKFuncID funcid, int hr)
         {
             if ((this.m_OnExceptionDelegate != null))
             {
-                this.m_OnExceptionDelegate(a, b);
+                this.m_OnExceptionDelegate(funcid, hr);
             }
         }
         
@@ -84,11 +84,11 @@ namespace CyviRia
         
         public int m_dwCookie;
         
-        public object OnMessage(object a, CyviRia.DMFMessageID b, object c)
+        public object OnMessage(object pSender, CyviRia.DMFMessageID eMsg, object varParam)
         {
             if ((this.m_OnMessageDelegate != null))
             {
-                return this.m_OnMessageDelegate(a, b, c);
+                return this.m_OnMessageDelegate(pSender, eMsg, varParam);
             }
             return null;
         }
@@ -147,11 +147,11 @@ namespace CyviRia
         
         public int m_dwCookie;
         
-        public object OnMessage(object a, CyviRia.DMFMessageID b, object c)
+        public object OnMessage(object pSender, CyviRia.DMFMessageID eMsg, object varParam)
         {
             if ((this.m_OnMessageDelegate != null))
             {
-                return this.m_OnMessageDelegate(a, b, c);
+                return this.m_OnMessageDelegate(pSender, eMsg, varParam);
             }
             return null;
         }
@@ -194,11 +194,11 @@ namespace CyviRia
         
         public int m_dwCookie;
         
-        public object OnMessage(object a, CyviRia.DMFMessageID b, object c)
+        public object OnMessage(object pSender, CyviRia.DMFMessageID eMsg, object varParam)
         {
             if ((this.m_OnMessageDelegate != null))
             {
-                return this.m_OnMessageDelegate(a, b, c);
+                return this.m_OnMessageDelegate(pSender, eMsg, varParam);
             }
             return null;
         }
