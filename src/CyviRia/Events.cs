@@ -2,7 +2,7 @@ namespace CyviRia
 {
     using System.Runtime.InteropServices;
 
-    // Event source interfaces that raise nothing. The files give no Guid for them.
+    // Event source interfaces that raise nothing, declared without a Guid.
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _IAuthoringSdkEvents
     {

@@ -3,8 +3,8 @@ namespace CyviRia
     using System;
     using System.Runtime.InteropServices;
 
-    // Interfaces that the files name and give no Guid for. The classes that list them implement
-    // nothing beyond what their other interfaces declare, but for ProjectArrayClass.
+    // Interfaces declared without a Guid. The classes that list them implement nothing beyond
+    // what their other interfaces declare, but for ProjectArrayClass.
     /// <summary>
     /// A chapter of a title (ChapterMgr.GetChapter, SetChapter).
     /// </summary>
