@@ -21,6 +21,6 @@ namespace CyviRia
         public virtual extern SaveData GetTargetSaveData([In] int nSrcType);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(4)]
-        public virtual extern void Initialize([In, MarshalAs(UnmanagedType.Interface)] SaveData pISaveData, [In] MF_DISCFORMAT eFormat, [In] bool bX_Dsic_Support);
+        public virtual extern void Initialize([In, MarshalAs(UnmanagedType.Interface)] SaveData pISaveData, [In] MF_DISCFORMAT eFormat, [In] bool bX_Disc_Support);
     }
 }

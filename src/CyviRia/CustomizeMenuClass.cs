@@ -86,7 +86,7 @@ namespace CyviRia
         public virtual extern IntPtr GetTemplateBitmap([In] int nCategoryIndex, [In] int nTemplateIndex);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void RefreshMenuFolder([In, MarshalAs(UnmanagedType.BStr)] string szFolder, [In, MarshalAs(UnmanagedType.BStr)] string szMyFavoriteTemplteFlder);
+        public virtual extern void RefreshMenuFolder([In, MarshalAs(UnmanagedType.BStr)] string szFolder, [In, MarshalAs(UnmanagedType.BStr)] string szMyFavoriteTemplateFolder);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern uint GetTemplateType([In, MarshalAs(UnmanagedType.BStr)] string szTemplate);

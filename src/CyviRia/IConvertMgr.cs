@@ -15,6 +15,6 @@ namespace CyviRia
         [return: MarshalAs(UnmanagedType.Interface)]
         SaveData GetTargetSaveData([In] int nSrcType);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(4)]
-        void Initialize([MarshalAs(UnmanagedType.Interface), In] SaveData pISaveData, [In] MF_DISCFORMAT eFormat, [In] bool bX_Dsic_Support);
+        void Initialize([MarshalAs(UnmanagedType.Interface), In] SaveData pISaveData, [In] MF_DISCFORMAT eFormat, [In] bool bX_Disc_Support);
     }
 }

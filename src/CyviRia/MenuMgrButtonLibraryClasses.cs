@@ -13,7 +13,7 @@ namespace CyviRia
     public class MenuMgrClass : IMenuMgr, MenuMgr, _IMenuMgrEvents_Event
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void Initialize([In] MenuTemplate_Parse_Method eMethod, [In, MarshalAs(UnmanagedType.BStr)] string szTemplteFlder, [In, MarshalAs(UnmanagedType.BStr)] string szMyFavoriteTemplteFlder, [In, MarshalAs(UnmanagedType.BStr)] string szMyFavoriteCategory);
+        public virtual extern void Initialize([In] MenuTemplate_Parse_Method eMethod, [In, MarshalAs(UnmanagedType.BStr)] string szTemplateFolder, [In, MarshalAs(UnmanagedType.BStr)] string szMyFavoriteTemplateFolder, [In, MarshalAs(UnmanagedType.BStr)] string szMyFavoriteCategory);
     }
 
     [ComImport, Guid("743CC241-3291-4C65-BA04-FFF24ED27CE0"), CoClass(typeof(MenuButtonClass))]
@@ -56,7 +56,7 @@ namespace CyviRia
         [return: ComAliasName("CyviRia.INT_PTR")]
         public virtual extern IntPtr GetTemplateBitmap([In] int nCategoryIndex, [In] int nTemplateIndex);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(12)]
-        public virtual extern void RefreshMenuFolder([In, MarshalAs(UnmanagedType.BStr)] string szFolder, [In, MarshalAs(UnmanagedType.BStr)] string szMyFavoriteTemplteFlder);
+        public virtual extern void RefreshMenuFolder([In, MarshalAs(UnmanagedType.BStr)] string szFolder, [In, MarshalAs(UnmanagedType.BStr)] string szMyFavoriteTemplateFolder);
         [DispId(14), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern uint GetTemplateType([In, MarshalAs(UnmanagedType.BStr)] string szTemplate);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x10)]

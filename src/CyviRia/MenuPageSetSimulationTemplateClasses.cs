@@ -553,20 +553,20 @@ namespace CyviRia {
         /// 初始化选单模板
         ///</summary>
         /// <param name="eMethod">[in] Parse方式。</param>
-        /// <param name="szTemplteFlder">[in] menu template文件夹</param>
-        /// <param name="szMyFavoriteTemplteFlder">[in] favorite menu template文件夹</param>
+        /// <param name="szTemplateFolder">[in] menu template文件夹</param>
+        /// <param name="szMyFavoriteTemplateFolder">[in] favorite menu template文件夹</param>
         /// <param name="szMyFavoriteCategory">[in] favorite category</param>
         /// <remarks>
         /// HRESULT Initialize(
         ///    [in] long eMethod,
-        ///    [in] BSTR szTemplteFlder,
-        ///    [in] BSTR szMyFavoriteTemplteFlder,
+        ///    [in] BSTR szTemplateFolder,
+        ///    [in] BSTR szMyFavoriteTemplateFolder,
         ///    [in] BSTR szMyFavoriteCategory
         ///  );
         ///</remarks>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1)]
-        public extern virtual void Initialize([System.Runtime.InteropServices.InAttribute()] MenuTemplate_Parse_Method eMethod, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string szTemplteFlder, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string szMyFavoriteTemplteFlder, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string szMyFavoriteCategory) ;
+        public extern virtual void Initialize([System.Runtime.InteropServices.InAttribute()] MenuTemplate_Parse_Method eMethod, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string szTemplateFolder, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string szMyFavoriteTemplateFolder, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string szMyFavoriteCategory) ;
                 
         /// <summary>
         /// 反初始化选单模板
@@ -701,15 +701,15 @@ namespace CyviRia {
         /// 刷新menu文件夹
         ///</summary>
         /// <param name="szFolder">[in] menu文件夹路径</param>
-        /// <param name="szMyFavoriteTemplteFlder">[in] favorite menu template文件夹</param>
+        /// <param name="szMyFavoriteTemplateFolder">[in] favorite menu template文件夹</param>
         /// <remarks>
         /// HRESULT RefreshMenuFolder(
         ///    [in] BSTR szFolder,
-        ///    [in] BSTR szMyFavoriteTemplteFlder
+        ///    [in] BSTR szMyFavoriteTemplateFolder
         ///  );
         ///</remarks>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public extern virtual void RefreshMenuFolder([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string szFolder, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string szMyFavoriteTemplteFlder) ;
+        public extern virtual void RefreshMenuFolder([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string szFolder, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string szMyFavoriteTemplateFolder) ;
                 
         /// <summary>
         /// 取得菜单的提供的菜单动效类型

@@ -214,7 +214,7 @@ namespace CyviRia {
         IntPtr GetTemplateBitmap([In] int nCategoryIndex, [In] int nTemplateIndex);
         
         [DispId(12)]
-        void RefreshMenuFolder([In] [MarshalAs(UnmanagedType.BStr)] string szFolder, [In] [MarshalAs(UnmanagedType.BStr)] string szMyFavoriteTemplteFlder);
+        void RefreshMenuFolder([In] [MarshalAs(UnmanagedType.BStr)] string szFolder, [In] [MarshalAs(UnmanagedType.BStr)] string szMyFavoriteTemplateFolder);
         
         [DispId(14)]
         uint GetTemplateType([In] [MarshalAs(UnmanagedType.BStr)] string szTemplate);
@@ -295,7 +295,7 @@ namespace CyviRia {
     [TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IMenuMgr {
         [DispId(1)]
-        void Initialize([In] MenuTemplate_Parse_Method eMethod, [In] [MarshalAs(UnmanagedType.BStr)] string szTemplteFlder, [In] [MarshalAs(UnmanagedType.BStr)] string szMyFavoriteTemplteFlder, [In] [MarshalAs(UnmanagedType.BStr)] string szMyFavoriteCategory);
+        void Initialize([In] MenuTemplate_Parse_Method eMethod, [In] [MarshalAs(UnmanagedType.BStr)] string szTemplateFolder, [In] [MarshalAs(UnmanagedType.BStr)] string szMyFavoriteTemplateFolder, [In] [MarshalAs(UnmanagedType.BStr)] string szMyFavoriteCategory);
     }
     
     [ComImport]
@@ -311,7 +311,7 @@ namespace CyviRia {
     [TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IMenuTemplateMgr {
         [DispId(1)]
-        void Initialize([In] MenuTemplate_Parse_Method eMethod, [In] [MarshalAs(UnmanagedType.BStr)] string szTemplteFlder, [In] [MarshalAs(UnmanagedType.BStr)] string szMyFavoriteTemplteFlder, [In] [MarshalAs(UnmanagedType.BStr)] string szMyFavoriteCategory);
+        void Initialize([In] MenuTemplate_Parse_Method eMethod, [In] [MarshalAs(UnmanagedType.BStr)] string szTemplateFolder, [In] [MarshalAs(UnmanagedType.BStr)] string szMyFavoriteTemplateFolder, [In] [MarshalAs(UnmanagedType.BStr)] string szMyFavoriteCategory);
         
         [DispId(2)]
         void UnInitialize();
